@@ -49,8 +49,7 @@ namespace System.Workflow.Activities
 
 		private void Deliver(Type interfaceType, string eventName, ExternalDataEventArgs e)
 		{
-			WorkflowInstance instance = null;
-			if (this.Runtime == null || !this.Runtime.Instances.TryGetValue(e.InstanceId, out instance) || !instance.Deliver(interfaceType, eventName, e))
+			if (this.Runtime == null || !this.Runtime.Instances.TryGetValue(e.InstanceId, out WorkflowInstance instance) || !instance.Deliver(interfaceType, eventName, e))
 			{
 				throw new InvalidOperationException("Event \"" + eventName + "\" of " + interfaceType.Name + " cannot be delivered: workflow instance " + e.InstanceId + " is not waiting for it.");
 			}
