@@ -24,7 +24,7 @@ namespace MIBERA.Workflow.Activities
 		protected override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext)
 		{
 			Activity root = RootWorkflow.Of(this);
-			MIBERA.Workflow.DocumentBase.IDocument document = RootWorkflow.Document(this);
+			MIBERA.Workflow.DocumentBase.IDocument document = RootWorkflow.Document(root);
 			foreach (Parameter parameter in this.DynamicProperties)
 			{
 				root.SetValue(DependencyProperty.FromName(parameter.Name, root.GetType()), document.GetFieldValue(parameter.Name));
