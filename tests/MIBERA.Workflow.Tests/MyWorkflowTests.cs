@@ -7,9 +7,9 @@ using Xunit;
 namespace MIBERA.Workflow.Tests
 {
 	/// <summary>
-	/// Each job runs MyWorkflow through the example host: the submitted form, then the assignees' actions as input.
+	/// Each test runs MyWorkflow through the example host: the submitted form, then the assignees' actions as input.
 	/// </summary>
-	public class MyWorkflowJobsTests
+	public class MyWorkflowTests
 	{
 		private static string Run(params string[] actions)
 		{
@@ -25,27 +25,27 @@ namespace MIBERA.Workflow.Tests
 
 		private static string[] Assignees(string output)
 		{
-			return MyWorkflowJobsTests.Lines(output, "Assigned to ").Select(rest => rest.Split(' ', ';')[0]).ToArray();
+			return MyWorkflowTests.Lines(output, "Assigned to ").Select(rest => rest.Split(' ', ';')[0]).ToArray();
 		}
 
 		[Fact]
 		public void ApprovedTwiceTheFormGoesToEveryStepAndTheWorkflowCompletesWithItsValues()
 		{
-			string output = MyWorkflowJobsTests.Run("approve", "approve");
+			string output = MyWorkflowTests.Run("approve", "approve");
 
-			Assert.Equal(new[] { "BCOLE", "DEVANS", "EFOX", "DEVANS", "CDUNN", "BCOLE", "AWARD" }, MyWorkflowJobsTests.Assignees(output));
-			Assert.Equal(new[] { "Approve", "Approve" }, MyWorkflowJobsTests.Lines(output, "Action: "));
-			Assert.Equal(new[] { "ctrlname = Jane Doe", "chkDelete = False", "ctrlAutoAssignValue = EFOX" }, MyWorkflowJobsTests.Lines(output, "  ").Where(field => !field.EndsWith("= ")).Reverse());
+			Assert.Equal(new[] { "BCOLE", "DEVANS", "EFOX", "DEVANS", "CDUNN", "BCOLE", "AWARD" }, MyWorkflowTests.Assignees(output));
+			Assert.Equal(new[] { "Approve", "Approve" }, MyWorkflowTests.Lines(output, "Action: "));
+			Assert.Equal(new[] { "ctrlname = Jane Doe", "chkDelete = False", "ctrlAutoAssignValue = EFOX" }, MyWorkflowTests.Lines(output, "  ").Where(field => !field.EndsWith("= ")).Reverse());
 			Assert.Contains("Workflow completed.", output);
 		}
 
 		[Fact]
 		public void RejectedAtTheFirstApprovalTheWorkflowTerminatesAndRefusesLaterActions()
 		{
-			string output = MyWorkflowJobsTests.Run("reject", "approve");
+			string output = MyWorkflowTests.Run("reject", "approve");
 
-			Assert.Equal(new[] { "BCOLE" }, MyWorkflowJobsTests.Assignees(output));
-			Assert.Equal(new[] { "Reject" }, MyWorkflowJobsTests.Lines(output, "Action: "));
+			Assert.Equal(new[] { "BCOLE" }, MyWorkflowTests.Assignees(output));
+			Assert.Equal(new[] { "Reject" }, MyWorkflowTests.Lines(output, "Action: "));
 			Assert.Contains("Workflow terminated.", output);
 			Assert.Contains("\"RaiseApproveDocumentWorkflowEvent\" of IDocumentService cannot be delivered", output);
 			Assert.DoesNotContain("completed", output);
@@ -54,10 +54,10 @@ namespace MIBERA.Workflow.Tests
 		[Fact]
 		public void RejectedAtTheSecondApprovalTheWorkflowTerminatesBeforeTheLaterSteps()
 		{
-			string output = MyWorkflowJobsTests.Run("approve", "reject");
+			string output = MyWorkflowTests.Run("approve", "reject");
 
-			Assert.Equal(new[] { "BCOLE", "DEVANS", "EFOX" }, MyWorkflowJobsTests.Assignees(output));
-			Assert.Equal(new[] { "Approve", "Reject" }, MyWorkflowJobsTests.Lines(output, "Action: "));
+			Assert.Equal(new[] { "BCOLE", "DEVANS", "EFOX" }, MyWorkflowTests.Assignees(output));
+			Assert.Equal(new[] { "Approve", "Reject" }, MyWorkflowTests.Lines(output, "Action: "));
 			Assert.Contains("Workflow terminated.", output);
 			Assert.DoesNotContain("completed", output);
 		}
